@@ -80,6 +80,11 @@ namespace CDCE62002_GUI.MainGUI
         /// saw the EVM through memory.deviceDetected.
         /// </summary>
         private bool deviceDetected;
+        /// <summary>
+        /// Set by the first FormClosing. Under Mono, Application.Exit raises FormClosing again on
+        /// every open form, so the handler would otherwise call itself without end.
+        /// </summary>
+        private bool closing;
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -800,6 +805,11 @@ namespace CDCE62002_GUI.MainGUI
         /// </summary>
         private void MainGUIForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.closing)
+            {
+                return;
+            }
+            this.closing = true;
             FileHandling.saveIni(CDCE62002_Globals.Instance.appDataFolder + @"\" + "savedData.ini");
             this.mainForm_Panel.Visible = false;
             this.mainSPI_Form.Dispose();
@@ -822,7 +832,7 @@ namespace CDCE62002_GUI.MainGUI
             // is a multiple of 256. For example, a sum of 0x1A3 gives 0x5D, because 0xA3 + 0x5D =
             // 0x100.
             this.saveIntelHexToolStripMenuItem.Text = "Save as Intel Hex (Checksum = 0x" + (-(long)checkSum & 0xFF).ToString("X2") + ")";
-            this.saveToolStripMenuItem.Enabled = CDCE62002_Globals.Instance.fileName != "";
+            this.saveToolStripMenuItem.Enabled = CDCE62002_Globals.Instance.fileName != "No file loaded.";
         }
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {

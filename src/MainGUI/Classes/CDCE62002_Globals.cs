@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CDCE62002_GUI.MainGUI.Controls;
-using CDCE62002_GUI.MainGUI.Forms;
-using CDCE62002_GUI.MainGUI.Properties;
 
 namespace CDCE62002_GUI.MainGUI.Classes
 {

@@ -45,6 +45,10 @@ namespace CDCE62002_GUI.MainGUI.Controls
             this.inputAuxBuffer_PictureBox.Size = new System.Drawing.Size(30, 35);
             this.inputAuxBuffer_PictureBox.TabIndex = 0;
             this.inputAuxBuffer_PictureBox.TabStop = false;
+            this.inputAuxBuffer_PictureBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.inputAuxBuffer_PictureBox_MouseDown);
+            this.inputAuxBuffer_PictureBox.MouseEnter += new System.EventHandler(this.inputAuxBuffer_PictureBox_MouseEnter);
+            this.inputAuxBuffer_PictureBox.MouseLeave += new System.EventHandler(this.inputAuxBuffer_PictureBox_MouseLeave);
+            this.inputAuxBuffer_PictureBox.MouseUp += new System.Windows.Forms.MouseEventHandler(this.inputAuxBuffer_PictureBox_MouseUp);
 
             #endregion
 

@@ -115,7 +115,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
         /// </summary>
         private void read_Button_Click(object sender, EventArgs e)
         {
-            updateRegister(autoUpdateTimer);
+            updateRegister(true);
         }
         
         /// <summary>
