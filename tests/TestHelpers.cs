@@ -141,6 +141,8 @@ namespace CDCE62002_GUI.Tests
             Idle(form);
             form.Close();
             form.Dispose();
+            // Takes the quit that Application.Exit leaves behind, which would end the next modal.
+            Application.DoEvents();
             Board(false);
         }
 

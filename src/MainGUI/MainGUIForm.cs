@@ -925,9 +925,9 @@ namespace CDCE62002_GUI.MainGUI
         }
         private void MainGUIForm_KeyUp(object sender, KeyEventArgs e)
         {
-            // Modifiers must equal Control exactly, so Ctrl+Shift+T does not match. KeyValue for
-            // the T key is the code of 'T' whether or not Shift is held.
-            if (e.Modifiers == Keys.Control && Convert.ToChar(e.KeyValue) == 'T')
+            // Modifiers must equal Control exactly, so Ctrl+Shift+T does not match. KeyCode is
+            // compared rather than KeyValue, which under Mono also holds the modifier bits.
+            if (e.Modifiers == Keys.Control && e.KeyCode == Keys.T)
             {
                 this.unlock_Form = new Unlock_Form();
                 this.unlock_Form.ShowDialog(this);

@@ -428,7 +428,7 @@ namespace CDCE62002_GUI.MainSPI
 
         private void eWriteLock_Button_Click(object sender, EventArgs e)
         {
-            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(41023) != 0)
+            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(40991) != 0)
             {
                 MessageBox.Show("Error while writing EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -427,7 +427,8 @@ namespace CDCE62002_GUI.MainGUI.Classes
 
                 } while (buffer != -1);
 
-                //Read firmware from EEPROM and compare it to the
+                //Read firmware from EEPROM and compare it to the file, read again from its start
+                fp.Position = 0;
                 sr = new StreamReader(fp, true);
                 while (true)
                 {
