@@ -50,16 +50,6 @@ namespace CDCE62002_GUI.Tests
             return Ui.Get<TextBox>(Ui.Get<Register_Control>(spi, "register" + register + "_Control"), "hexa_TextBox");
         }
 
-        // Answers Mono's file dialog: types the path as file name and clicks Open or Save.
-        static Action<Form> Pick(string path)
-        {
-            return dialog =>
-            {
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-            };
-        }
-
         [Fact]
         public void EepromWriteAndWriteLockSendTheirCommandWords()
         {
@@ -84,13 +74,13 @@ namespace CDCE62002_GUI.Tests
             string path = Path.Combine(Ui.NewFolder(), "fw.bin");
             string firmware = Guid.NewGuid().ToString("N");
             File.WriteAllText(path, firmware);
-            List<string> seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Pick(path));
+            List<string> seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             Assert.Equal(firmware, new string(firmware.Select((c, i) => (char)CDCE62002_DLL.Hera_ReadI2C(i, 1, 0)).ToArray()));
             Assert.Equal("Firmware|Succesfully finished processing|OK", seen[1]);
             // A character that no EEPROM byte holds fails the read-back check.
             path = Path.Combine(Ui.NewFolder(), "fw.bin");
             File.WriteAllText(path, "fw\u20AC");
-            seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Pick(path));
+            seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             Assert.Equal("Error|Error in Firmware|OK", seen[1]);
             Ui.Stop(form);
         }
@@ -106,7 +96,7 @@ namespace CDCE62002_GUI.Tests
                 Menu(form, "eEPROMWriteToolStripMenuItem");
                 Menu(form, "eEPROMWriteLockToolStripMenuItem");
                 Menu(form, "downloadFirmwareToEVMToolStripMenuItem");
-            }, delegate { }, delegate { }, Pick(path));
+            }, delegate { }, delegate { }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             string eeprom = "Error|Error while writing EEPROM|OK";
             Assert.Equal(new[] { eeprom, eeprom, "Error|Error while writing firmware to EEPROM|OK" }, new[] { seen[0], seen[1], seen[3] });
             Ui.Stop(form);
@@ -145,9 +135,9 @@ namespace CDCE62002_GUI.Tests
             string path = Path.Combine(Ui.NewFolder(), "spi.ini");
             Ui.Memory.loadDefault();
             Ui.Memory.writeRegister(0, 0x55580040);
-            Ui.Answer(delegate { Ui.Click(spi, "save_Button_Click"); }, Pick(path));
+            Ui.Answer(delegate { Ui.Click(spi, "save_Button_Click"); }, Ui.Pick(Ui.Get<FileDialog>(spi, "saveFileDialog"), path));
             Ui.Memory.loadDefault();
-            Ui.Answer(delegate { Ui.Click(spi, "load_Button_Click"); }, Pick(path));
+            Ui.Answer(delegate { Ui.Click(spi, "load_Button_Click"); }, Ui.Pick(Ui.Get<FileDialog>(spi, "openFileDialog"), path));
             Assert.Equal(0x55580040u, Ui.Memory.readRegister(0));
             Assert.Equal("55580040", Box(spi, 0).Text);
             Assert.Equal(path, CDCE62002_Globals.Instance.fileName);

@@ -42,6 +42,7 @@ namespace CDCE62002_GUI.Tests
         public static List<string> Answer(Action show, params Action<Form>[] answers)
         {
             List<string> seen = new List<string>();
+            List<Form> answered = new List<Form>();
             HashSet<Form> before = new HashSet<Form>();
             foreach (Form f in Application.OpenForms)
             {
@@ -59,6 +60,7 @@ namespace CDCE62002_GUI.Tests
                         continue;
                     }
                     before.Add(f);
+                    answered.Add(f);
                     seen.Add(Text(f));
                     if (next < answers.Length)
                     {
@@ -80,6 +82,16 @@ namespace CDCE62002_GUI.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+            }
+            foreach (Form f in answered)
+            {
+                // The program leaves its closed dialogs to the finalizer, which under Mono fails
+                // on a dialog whose owner is already gone and ends the test run.
+                f.Owner = null;
+                if (f.GetType().Assembly != typeof(Form).Assembly)
+                {
+                    f.Dispose();
+                }
             }
             return seen;
         }
@@ -113,6 +125,25 @@ namespace CDCE62002_GUI.Tests
                 text += "|" + Text(child);
             }
             return text;
+        }
+
+        /// <summary>
+        /// Answers Mono's file dialog with a path, once the thread listing its folder has ended
+        /// (a late BeginInvoke from that thread ends the process).
+        /// </summary>
+        public static Action<Form> Pick(FileDialog dialog, string path)
+        {
+            return delegate
+            {
+                object folderView = typeof(FileDialog).GetField("vfs", Any).GetValue(dialog);
+                Thread lister = (Thread)folderView.GetType().GetField("worker", Any).GetValue(folderView);
+                while (lister != null && !lister.Join(10))
+                {
+                    Application.DoEvents();
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+            };
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
