@@ -28,7 +28,7 @@ namespace CDCE62002_GUI.Tests
         {
             MainGUIForm form = Ui.Start();
             Ui.Memory.writeRegister(1, 0x3F83E001);
-            Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "loopFilterToolToolStripMenuItem").PerformClick(), f =>
+            Ui.Answer(() => Ui.Menu(form, "loopFilterTool").PerformClick(), f =>
             {
                 Ui.Find<ComboBox>(f, "lft_ComboBox").SelectedIndex = 5;
                 Ui.Find<TextBox>(f, "c1_TextBox").Text = "4.7n";
@@ -52,7 +52,7 @@ namespace CDCE62002_GUI.Tests
             string file = SettingsFile("C4\t0", "C4\t4.7x");
             Ui.Memory.writeRegister(0, 0x12345670);
             bool opened = true;
-            var seen = Ui.CloseAll(() => opened = FileHandling.openIni(file));
+            var seen = Ui.Answer(() => opened = FileHandling.openIni(file));
             Ui.Stop(form);
             Assert.False(opened);
             Assert.Equal("Error|Error opening file: \n\n" + file + "|OK", Assert.Single(seen));
@@ -128,7 +128,7 @@ namespace CDCE62002_GUI.Tests
         public void AboutShowsTheVersion()
         {
             MainGUIForm form = Ui.Start();
-            var seen = Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick());
+            var seen = Ui.Answer(() => Ui.Menu(form, "about").PerformClick());
             Ui.Stop(form);
             Assert.Contains("Version " + Globals.version, Assert.Single(seen));
         }
@@ -181,7 +181,7 @@ namespace CDCE62002_GUI.Tests
         {
             MainGUIForm form = Ui.Start();
             Ui.Memory.loadDefault();
-            Ui.Get<ToolStripMenuItem>(form, "sPIDebugToolStripMenuItem").PerformClick();
+            Ui.Menu(form, "sPIDebug").PerformClick();
             Form spi = Ui.Get<Form>(form, "mainSPI_Form");
             Register_Control register1 = Ui.Find<Register_Control>(spi, "register1_Control");
             string name = null;

@@ -40,11 +40,6 @@ namespace CDCE62002_GUI.Tests
             return CDCE62002_DLL.Hera_ReadPort(port);
         }
 
-        static void Menu(MainGUIForm form, string item)
-        {
-            Ui.Get<ToolStripMenuItem>(form, item).PerformClick();
-        }
-
         static TextBox Box(MainSPIForm spi, int register)
         {
             return Ui.Get<TextBox>(Ui.Get<Register_Control>(spi, "register" + register + "_Control"), "hexa_TextBox");
@@ -55,9 +50,9 @@ namespace CDCE62002_GUI.Tests
         {
             MainGUIForm form = Ui.Start(board: true);
             Put(0xF);
-            Menu(form, "eEPROMWriteToolStripMenuItem");
+            Ui.Menu(form, "eEPROMWrite").PerformClick();
             Assert.Equal(0x1Fu, Words(0xF)[0]);
-            Menu(form, "eEPROMWriteLockToolStripMenuItem");
+            Ui.Menu(form, "eEPROMWriteLock").PerformClick();
             Assert.Equal(0xA01Fu, Words(0xF)[0]);
             MainSPIForm spi = Ui.Get<MainSPIForm>(form, "mainSPI_Form");
             Ui.Click(spi, "ewrite_Button_Click");
@@ -74,13 +69,13 @@ namespace CDCE62002_GUI.Tests
             string path = Path.Combine(Ui.NewFolder(), "fw.bin");
             string firmware = Guid.NewGuid().ToString("N");
             File.WriteAllText(path, firmware);
-            List<string> seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
+            List<string> seen = Ui.Answer(delegate { Ui.Menu(form, "downloadFirmwareToEVM").PerformClick(); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             Assert.Equal(firmware, new string(firmware.Select((c, i) => (char)CDCE62002_DLL.Hera_ReadI2C(i, 1, 0)).ToArray()));
             Assert.Equal("Firmware|Succesfully finished processing|OK", seen[1]);
             // A character that no EEPROM byte holds fails the read-back check.
             path = Path.Combine(Ui.NewFolder(), "fw.bin");
             File.WriteAllText(path, "fw\u20AC");
-            seen = Ui.Answer(delegate { Menu(form, "downloadFirmwareToEVMToolStripMenuItem"); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
+            seen = Ui.Answer(delegate { Ui.Menu(form, "downloadFirmwareToEVM").PerformClick(); }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             Assert.Equal("Error|Error in Firmware|OK", seen[1]);
             Ui.Stop(form);
         }
@@ -93,9 +88,9 @@ namespace CDCE62002_GUI.Tests
             File.WriteAllText(path, "CDCE62002");
             List<string> seen = Ui.Answer(delegate
             {
-                Menu(form, "eEPROMWriteToolStripMenuItem");
-                Menu(form, "eEPROMWriteLockToolStripMenuItem");
-                Menu(form, "downloadFirmwareToEVMToolStripMenuItem");
+                Ui.Menu(form, "eEPROMWrite").PerformClick();
+                Ui.Menu(form, "eEPROMWriteLock").PerformClick();
+                Ui.Menu(form, "downloadFirmwareToEVM").PerformClick();
             }, delegate { }, delegate { }, Ui.Pick(Ui.Get<FileDialog>(form, "mainForm_OpenDialog"), path));
             string eeprom = "Error|Error while writing EEPROM|OK";
             Assert.Equal(new[] { eeprom, eeprom, "Error|Error while writing firmware to EEPROM|OK" }, new[] { seen[0], seen[1], seen[3] });
@@ -106,7 +101,7 @@ namespace CDCE62002_GUI.Tests
         public void SpiDebugWritesAndReadsOneOrAllRegistersOnTheBoard()
         {
             MainGUIForm form = StartWithBoard();
-            Menu(form, "sPIDebugToolStripMenuItem");
+            Ui.Menu(form, "sPIDebug").PerformClick();
             MainSPIForm spi = Ui.Get<MainSPIForm>(form, "mainSPI_Form");
             Register_Control register1 = Ui.Get<Register_Control>(spi, "register1_Control");
             Box(spi, 1).Text = "12345671";
@@ -130,7 +125,7 @@ namespace CDCE62002_GUI.Tests
         public void SpiDebugSaveThenLoadRestoresTheRegisters()
         {
             MainGUIForm form = Ui.Start();
-            Menu(form, "sPIDebugToolStripMenuItem");
+            Ui.Menu(form, "sPIDebug").PerformClick();
             MainSPIForm spi = Ui.Get<MainSPIForm>(form, "mainSPI_Form");
             string path = Path.Combine(Ui.NewFolder(), "spi.ini");
             Ui.Memory.loadDefault();

@@ -52,11 +52,11 @@ namespace CDCE62002_GUI.Tests
             SetOthers("30", 4.7e-9, 1.5e3, 22e-12);
             string chosen = Settings();
             Ui.Click(form, "fileToolStripMenuItem_Click");
-            bool saveOff = Menu(form, "save").Enabled;
+            bool saveOff = Ui.Menu(form, "save").Enabled;
             FileMenu(form, "saveAs", path);
             string saved = G.fileName;
             Ui.Click(form, "fileToolStripMenuItem_Click");
-            bool saveOn = Menu(form, "save").Enabled;
+            bool saveOn = Ui.Menu(form, "save").Enabled;
             SetDefaults();
             G.fileName = NoFile;
             FileMenu(form, "open", path);
@@ -97,7 +97,7 @@ namespace CDCE62002_GUI.Tests
             Ui.Memory.loadDefault();
             FileMenu(form, "saveIntelHex", path);
             Ui.Click(form, "fileToolStripMenuItem_Click");
-            string label = Menu(form, "saveIntelHex").Text;
+            string label = Ui.Menu(form, "saveIntelHex").Text;
             G.fileName = NoFile;
             Ui.Stop(form);
             // Bytes 55+50+00+40 + 03+83+E0+01 = 0xE5 + 0x167 = 0x24C; with the count byte 08 it
@@ -114,7 +114,7 @@ namespace CDCE62002_GUI.Tests
             Ui.Memory.loadDefault();
             Ui.Memory.writeRegister(0, 0x52A80040); // both output dividers /5: 200 MHz
             int picked = -1;
-            Ui.Answer(Menu(form, "frequencyPlanner").PerformClick, planner =>
+            Ui.Answer(Ui.Menu(form, "frequencyPlanner").PerformClick, planner =>
             {
                 Ui.Find<TextBox>(planner, "inputFrequency_TextBox").Text = "25";
                 Ui.Find<CheckBox>(planner, "inputOutput1_checkBox").Checked = true;
@@ -138,7 +138,7 @@ namespace CDCE62002_GUI.Tests
             MainGUIForm form = Ui.Start();
             ToolStripStatusLabel label = null;
             bool apply = true;
-            Ui.Answer(Menu(form, "frequencyPlanner").PerformClick, planner =>
+            Ui.Answer(Ui.Menu(form, "frequencyPlanner").PerformClick, planner =>
             {
                 Ui.Find<Button>(planner, "calculate_Button").PerformClick();
                 label = Ui.Get<ToolStripStatusLabel>(planner, "messageResultLabel");
@@ -196,11 +196,6 @@ namespace CDCE62002_GUI.Tests
             return Ui.Answer(Ui.Find<Button>(unlock, "unlock_Button").PerformClick);
         }
 
-        static ToolStripMenuItem Menu(MainGUIForm form, string name)
-        {
-            return Ui.Get<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
-        }
-
         // Registers 0-2 and ports 0-3 unlike the defaults, AUX 12.5, and the PRI and parts given.
         static void SetOthers(string pri, double c4, double r4, double c5)
         {
@@ -239,7 +234,7 @@ namespace CDCE62002_GUI.Tests
         static void FileMenu(MainGUIForm form, string item, string path)
         {
             FileDialog dialog = Ui.Get<FileDialog>(form, item == "open" ? "mainForm_OpenDialog" : "mainForm_SaveDialog");
-            Ui.Answer(Menu(form, item).PerformClick, Ui.Pick(dialog, path));
+            Ui.Answer(Ui.Menu(form, item).PerformClick, Ui.Pick(dialog, path));
         }
     }
 }

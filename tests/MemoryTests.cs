@@ -62,7 +62,7 @@ namespace CDCE62002_GUI.Tests
         {
             MainGUIForm form = Ui.Start();
             Ui.Memory.writeRegister(0, 0x55580040);
-            Ui.Get<ToolStripMenuItem>(form, "goDefaultToolStripMenuItem").PerformClick();
+            Ui.Menu(form, "goDefault").PerformClick();
             form.refresh();
             Assert.Equal(100.0, Ui.Get<OutputBuffer_Control>(form, "outputBuffer0_Control").outputFrequency);
             Assert.Equal(100.0, Ui.Get<OutputBuffer_Control>(form, "outputBuffer1_Control").outputFrequency);

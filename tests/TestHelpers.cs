@@ -96,10 +96,10 @@ namespace CDCE62002_GUI.Tests
             return seen;
         }
 
-        /// <summary>Closes every message box and dialog that opens while show runs.</summary>
-        public static List<string> CloseAll(Action show)
+        /// <summary>A main window menu item by the start of its name, e.g. "goDefault".</summary>
+        public static ToolStripMenuItem Menu(MainGUIForm form, string name)
         {
-            return Answer(show);
+            return Get<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
         }
 
         static IEnumerable<Form> OpenForms()
@@ -160,7 +160,7 @@ namespace CDCE62002_GUI.Tests
             Board(board);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", userFolder ?? NewFolder());
             MainGUIForm form = null;
-            CloseAll(delegate { form = new MainGUIForm(); });
+            Answer(delegate { form = new MainGUIForm(); });
             form.Show();
             Application.DoEvents();
             return form;
