@@ -14,11 +14,11 @@ namespace CDCE62002_GUI.Tests
 {
     public class BoardTests
     {
-        // The board powered (port 1 bit 0 low) and polled once, so deviceDetected is true.
+        // The board powered (port 0 bit 1 low) and polled once, so deviceDetected is true.
         static MainGUIForm StartWithBoard()
         {
             MainGUIForm form = Ui.Start(board: true);
-            CDCE62002_DLL.Hera_WritePort(1, 0);
+            CDCE62002_DLL.Hera_WritePort(0, 0);
             form.refresh();
             Ui.Idle(form);
             form.refresh();
@@ -163,21 +163,27 @@ namespace CDCE62002_GUI.Tests
         }
 
         [Fact]
-        public void EvmPowerSwitchesTheBoardPowerAndItsLed()
+        public void EvmPowerSwitchesTheBoardPowerAndBothPowerIndicators()
         {
             MainGUIForm form = StartWithBoard();
+            Ui.Menu(form, "sPIDebug").PerformClick();
+            MainSPIForm spi = Ui.Get<MainSPIForm>(form, "mainSPI_Form");
+            CheckBox spiPower = Ui.Get<CheckBox>(Ui.Get<SPIstatus_Control>(spi, "spIstatus_Control"), "pe_CheckBox");
             EvmStatus_Control evm = Ui.Get<EvmStatus_Control>(form, "evmStatus_Control");
             CheckBox power = Ui.Get<CheckBox>(evm, "evmPower_CheckBox");
             power.Checked = false;
-            Assert.Equal(1, Port(1) & 1);
+            Assert.Equal(2, Port(0) & 3);
             form.refresh();
-            Assert.False(Ui.Get<Green_LED>(evm, "power_Led").Status);
-            CDCE62002_DLL.Hera_WritePort(6, 0);
-            CDCE62002_DLL.Hera_WritePort(7, 0);
+            spi.refresh(false);
+            Assert.False(Ui.Get<Green_LED>(evm, "power_Led").Status || spiPower.Checked);
+            CDCE62002_DLL.Hera_WritePort(3, 0);
             power.Checked = true;
-            Assert.Equal(new[] { 8, 8, 0 }, new[] { Port(6) & 8, Port(7) & 8, Port(1) & 1 });
+            Assert.Equal(new[] { 0xC0, 1 }, new[] { Port(3), Port(0) & 3 });
             form.refresh();
-            Assert.True(Ui.Get<Green_LED>(evm, "power_Led").Status);
+            spi.refresh(false);
+            Assert.True(Ui.Get<Green_LED>(evm, "power_Led").Status && spiPower.Checked);
+            // What a settings file saved now holds for ports 3 and 0.
+            Assert.Equal(new[] { 0xC0, 1 }, new[] { Ui.Memory.readPort(3, false), Ui.Memory.readPort(0, false) & 3 });
             Ui.Stop(form);
         }
 
@@ -245,18 +251,18 @@ namespace CDCE62002_GUI.Tests
         }
 
         [Fact]
-        public void LockLedFollowsPllLockPinAndLossSetsPortSix()
+        public void LockLedFollowsPllLockPinAndLossSetsBitSixOfPortZero()
         {
             MainGUIForm form = StartWithBoard();
             Green_LED led = Ui.Get<Green_LED>(Ui.Get<Lock_Control>(form, "lock_Control"), "lock_led");
             Put(0x402);
             form.refresh();
             Assert.True(led.Status);
-            CDCE62002_DLL.Hera_WritePort(6, 0);
+            CDCE62002_DLL.Hera_WritePort(0, 0);
             Put(0x2);
             form.refresh();
             Assert.False(led.Status);
-            Assert.Equal(1, Port(6) & 1);
+            Assert.Equal(0x40, Port(0) & 0x40);
             Ui.Stop(form);
         }
     }

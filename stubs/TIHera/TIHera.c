@@ -45,13 +45,13 @@ int Hera_WritePort(int port, int data)
     return 0;
 }
 
-/* Port 0 bit 0 (power good) reads 1 while port 1 bit 0 (power enable, active low) is 0. */
+/* Port 0 bit 0 (power good) reads 1 while port 0 bit 1 (power enable, active low) is 0. */
 int Hera_ReadPort(int port)
 {
     if (!pluggedIn())
         return -1;
     if ((port & 0xFF) == 0)
-        return (ports[0] & ~1) | ((ports[1] & 1) ? 0 : 1);
+        return (ports[0] & ~1) | ((ports[0] & 2) ? 0 : 1);
     return ports[port & 0xFF];
 }
 
@@ -59,7 +59,7 @@ int Hera_SetI2DeviceAddres(int deviceAddress, int deviceType)
 {
     (void)deviceAddress;
     (void)deviceType;
-    return 0;
+    return pluggedIn() ? 0 : -1;
 }
 
 int Hera_WriteI2C(int dataAddress, int lenght, int pWriteDataBuffer)

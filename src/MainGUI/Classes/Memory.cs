@@ -3,14 +3,14 @@ using System;
 namespace CDCE62002_GUI.MainGUI.Classes
 {
     /// <summary>
-    /// Holds registers 0 to 2 and the board's ports 0 to 7. A read or write with fromDevice or
+    /// Holds registers 0 to 2 and the board's ports 0 to 3. A read or write with fromDevice or
     /// toDevice set goes to the board only while the last deviceDetected call found one;
     /// otherwise only this memory is used, and a device read leaves it as it was.
     /// </summary>
     class Memory
     {
         private uint[] registers = new uint[3];
-        private byte[] ports = new byte[8];
+        private byte[] ports = new byte[4];
         private bool boardFound;
 
         /// <summary>
@@ -79,12 +79,12 @@ namespace CDCE62002_GUI.MainGUI.Classes
             }
         }
 
-        public bool readBitPort(byte port, int bit, bool fromDevice)
+        public bool readBitPort(int bit, byte port, bool fromDevice)
         {
             return ((readPort(port, fromDevice) >> bit) & 1) == 1;
         }
 
-        public void writeBitPort(byte port, int bit, bool value, bool toDevice)
+        public void writeBitPort(int bit, byte port, bool value, bool toDevice)
         {
             byte mask = (byte)(1 << bit);
             writePort(port, (byte)(value ? ports[port] | mask : ports[port] & ~mask), toDevice);

@@ -91,7 +91,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
                     evmPower_CheckBox.Checked = false;
                 }
 
-                // The SPI LED shows the inverse of bit 0 on port 5.
+                // The SPI LED shows the inverse of bit 5 on port 0.
                 spi_Led.Status = !CDCE62002_Globals.Instance.memory.readBitPort(5, 0, true);
             }
             else
@@ -115,8 +115,8 @@ namespace CDCE62002_GUI.MainGUI.Controls
 
             if (evmPower_CheckBox.Checked)
             {
-                // On power-up, bit 3 of ports 6 and 7 is set before bit 0 of port 1 is cleared.
-                // Power-down only sets bit 0 of port 1.
+                // On power-up, bits 6 and 7 of port 3 are set before bit 1 of port 0 is cleared.
+                // Power-down only sets bit 1 of port 0.
                 CDCE62002_Globals.Instance.memory.writeBitPort(6, 3, true, true);
 
                 CDCE62002_Globals.Instance.memory.writeBitPort(7, 3, true, true);

@@ -18,7 +18,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
 
             if (deviceDetected)
             {
-                // Register 6 bit 2 drives the LED. While it reads false, writeBitPort(6, 0, true,
+                // Bit 6 of register 2 drives the LED. While it reads false, writeBitPort(6, 0, true,
                 // true) is called on every update, not only when lock is first lost.
                 if (CDCE62002_Globals.Instance.memory.readBitRegister(6, 2, true))
                 {

@@ -67,7 +67,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
                 }
 
                 this.pll_Led.Status = CDCE62002_Globals.Instance.memory.readBitRegister(6, 2, true);
-                // The SPI LED is inverted: it lights when bit 0 of port 5 reads 0.
+                // The SPI LED is inverted: it lights when bit 5 of port 0 reads 0.
                 this.spi_Led.Status = !CDCE62002_Globals.Instance.memory.readBitPort(5, 0, true);
             }
             else
@@ -95,7 +95,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
             evmPowerChanged = true;
             if (this.pe_CheckBox.Checked)
             {
-                // Power-on sets bit 3 of ports 6 and 7 before driving bit 0 of port 1 low.
+                // Power-on sets bits 6 and 7 of port 3 before driving bit 1 of port 0 low.
                 // Power-off only drives that bit high.
                 CDCE62002_Globals.Instance.memory.writeBitPort(6, 3, true, true);
                 CDCE62002_Globals.Instance.memory.writeBitPort(7, 3, true, true);
