@@ -65,6 +65,8 @@ namespace CDCE62002_GUI.Tests
             MainGUIForm form = Ui.Start();
             Ui.Memory.loadDefault();
             TextBox pri = Ui.Get<TextBox>(form, "inputPRI_TextBox");
+            int changes = 0;
+            pri.TextChanged += delegate { changes++; };
             pri.Text = "25";
             form.refresh();
             Assert.Equal(25.0, Ui.Get<ReferenceDivider_Control>(form, "referenceDivider_Control").outputFrequency);
@@ -79,6 +81,7 @@ namespace CDCE62002_GUI.Tests
             Assert.Equal(88.0, Ui.Get<OutputDivider_Control>(form, "outputDivider0_Control").outputFrequency);
             Assert.Equal(88.0, Ui.Get<OutputDivider_Control>(form, "outputDivider1_Control").outputFrequency);
             Ui.Stop(form);
+            Assert.True(changes > 0); // the box raises TextChanged for its subscribers
         }
 
         [Fact]

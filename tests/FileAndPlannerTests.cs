@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CDCE62002_GUI.MainGUI;
 using CDCE62002_GUI.MainGUI.Classes;
 using CDCE62002_GUI.MainGUI.Controls;
+using CDCE62002_GUI.MainGUI.Windows;
 using Xunit;
 
 namespace CDCE62002_GUI.Tests
@@ -98,6 +99,8 @@ namespace CDCE62002_GUI.Tests
             FileMenu(form, "saveIntelHex", path);
             Ui.Click(form, "fileToolStripMenuItem_Click");
             string label = Ui.Menu(form, "saveIntelHex").Text;
+            File.Delete(path);
+            Ui.Menu(form, "save").PerformClick(); // saves that file as Intel Hex again
             G.fileName = NoFile;
             Ui.Stop(form);
             // Bytes 55+50+00+40 + 03+83+E0+01 = 0xE5 + 0x167 = 0x24C; with the count byte 08 it
@@ -123,13 +126,27 @@ namespace CDCE62002_GUI.Tests
                 picked = Ui.Find<ComboBox>(planner, "outputPfd_comboBox").SelectedIndex;
                 Ui.Find<Button>(planner, "ok_Button").PerformClick();
             });
+            form.refresh();
+            double output0 = Ui.Get<OutputDivider_Control>(form, "outputDivider0_Control").outputFrequency;
+            // From 100 MHz, R = 2304 = 9 * 256 goes to the board as 2 * 8 * 144.
+            Ui.Answer(Ui.Menu(form, "frequencyPlanner").PerformClick, planner =>
+            {
+                Ui.Find<TextBox>(planner, "inputFrequency_TextBox").Text = "100";
+                Ui.Find<Button>(planner, "calculate_Button").PerformClick();
+                long[] r = ((FrequencyPlanner_Form)planner).RSolutions;
+                Ui.Find<ComboBox>(planner, "outputPfd_comboBox").SelectedIndex = Array.IndexOf(r, 2304L);
+                Ui.Find<Button>(planner, "ok_Button").PerformClick();
+            });
             G.frequencyPlanner_checkBox[0] = false; // as its FormClosed stored them
             G.frequencyPlanner_inputFreq[0] = "1";
             form.refresh();
-            double output0 = Ui.Get<OutputDivider_Control>(form, "outputDivider0_Control").outputFrequency;
+            double pfd = Ui.Get<InputDivider_Control>(form, "inputDivider_Control").outputFrequency;
+            double output2304 = Ui.Get<OutputDivider_Control>(form, "outputDivider0_Control").outputFrequency;
             Ui.Stop(form);
             Assert.Equal(0, picked);
             Assert.Equal(100.0, output0);
+            Assert.Equal(100.0 / 2304, pfd, 12);
+            Assert.Equal(100.0, output2304, 9);
         }
 
         [Fact]

@@ -698,6 +698,7 @@ namespace CDCE62002_GUI.MainGUI
                         MainREGForm mainREG_Form = new MainREGForm("EVM");
                         mainREG_Form.updateControl();
                         mainREG_Form.ShowDialog();
+                        mainREG_Form.Dispose();
                     }
                 }
                 else
@@ -847,7 +848,15 @@ namespace CDCE62002_GUI.MainGUI
         }
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FileHandling.saveIni(CDCE62002_Globals.Instance.fileName);
+            // A file saved as Intel Hex is saved again as Intel Hex.
+            if (CDCE62002_Globals.Instance.fileName.EndsWith(".hex", StringComparison.OrdinalIgnoreCase))
+            {
+                FileHandling.saveHex(CDCE62002_Globals.Instance.fileName);
+            }
+            else
+            {
+                FileHandling.saveIni(CDCE62002_Globals.Instance.fileName);
+            }
         }
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -889,6 +898,7 @@ namespace CDCE62002_GUI.MainGUI
         {
             this.frequencyPlanner_Form = new FrequencyPlanner_Form();
             this.frequencyPlanner_Form.ShowDialog(this);
+            this.frequencyPlanner_Form.Dispose();
         }
         private void loopFilterToolToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -391,7 +391,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
         /// </summary>
         public static bool downloadFw(string fileName)
         {
-            FileStream fp;
+            FileStream fp = null;
             StreamReader sr;
 
             try
@@ -411,14 +411,19 @@ namespace CDCE62002_GUI.MainGUI.Classes
                 do
                 {
                     buffer = sr.Read();
+                    // The end of the file is not written to the EEPROM.
+                    if (buffer == -1)
+                    {
+                        break;
+                    }
                     firmwarePacket = (int)buffer;
-                    // A return value of 1 is treated as a write failure. The failing address is
-                    // kept in start2.
+                    // A return value of 1 is treated as a write failure, which ends the download
+                    // without the read-back. The failing address is kept in start2.
                     if (CDCE62002_DLL.Hera_WriteI2C(counter, 1, firmwarePacket) == 1)
                     {
                         MessageBox.Show("Error while writing firmware to EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         start2 = counter;
-                        break;
+                        return false;
                     }
                     else
                     {
@@ -436,7 +441,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
                     if (CDCE62002_DLL.Hera_ReadI2C(start2, 1, 0) == -1)
                     {
                         MessageBox.Show("Error while verifying firmware from EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        break;
+                        return false;
                     }
                     if (buffer == -1) 
                     {
@@ -446,7 +451,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
                     if (CDCE62002_DLL.Hera_ReadI2C(start2, 1, 0) != buffer)
                     {
                         MessageBox.Show("Error in Firmware", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        break;
+                        return false;
                     }
                     start2++;
                 }
@@ -457,6 +462,14 @@ namespace CDCE62002_GUI.MainGUI.Classes
             catch
             {
                 return false;
+            }
+            finally
+            {
+                // Closing the file stream also ends the readers on it.
+                if (fp != null)
+                {
+                    fp.Close();
+                }
             }
         }
         #endregion downloadFw

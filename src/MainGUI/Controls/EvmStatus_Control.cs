@@ -52,6 +52,9 @@ namespace CDCE62002_GUI.MainGUI.Controls
 
         private bool evmPowerChanged;
 
+        // Set while updateControl shows the read back power state in evmPower_CheckBox.
+        private bool showingPower;
+
         public bool isAutoUpdate { get { return autoUpdate_CheckBox.Checked; } }
 
         public void updateControl(bool deviceFound)
@@ -75,11 +78,12 @@ namespace CDCE62002_GUI.MainGUI.Controls
                 evmPowerChanged = false;
             }
 
+            showingPower = true;
             if (deviceFound)
             {
                 // Setting evmPower_CheckBox.Checked here raises evmPower_CheckBox_CheckedChanged
-                // whenever the value differs, which writes the power port bits again and sets
-                // evmPowerChanged for the next update.
+                // whenever the value differs, which leaves the power port bits as they are while
+                // showingPower is set.
                 if (CDCE62002_Globals.Instance.memory.readBitPort(0, 0, true))
                 {
                     power_Led.Status = true;
@@ -99,14 +103,21 @@ namespace CDCE62002_GUI.MainGUI.Controls
                 power_Led.Status = false;
                 spi_Led.Status = false;
 
-                // If the box was checked, unchecking it raises CheckedChanged, which writes the
-                // power-off bit while no device is found.
+                // If the box was checked, unchecking it raises CheckedChanged, which writes
+                // nothing while no device is found.
                 evmPower_CheckBox.Checked = false;
             }
+            showingPower = false;
         }
 
         private void evmPower_CheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            // Only a change by the user writes the power ports.
+            if (showingPower)
+            {
+                return;
+            }
+
             /// Disable TimerEnabled
             CDCE62002_Globals.Instance.refreshTimerEnabled = false;
 
@@ -186,6 +197,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
 
             // ShowDialog blocks, so the refresh timer stays off until the planner closes.
             frequencyPlanner_Form.ShowDialog(this);
+            frequencyPlanner_Form.Dispose();
 
             /// Enable TimerEnabled
             CDCE62002_Globals.Instance.refreshTimerEnabled = true;
@@ -217,6 +229,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
             /// Export Values from LoopFilter_MainForm
             lft_main.exportParams(ref lft_Index, ref r_divider, ref n_divider, ref p_divider, ref m_divider,
                                    ref c1_extern, ref c2_extern, ref r2_extern, ref primaryInput);
+            lft_main.Dispose();
 
             /// Write Loop Filter Index
             CDCE62002_Globals.Instance.memory.writeRegister(1,

@@ -53,6 +53,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             form = new Lock_Form();
             form.ShowDialog(this);
+            form.Dispose();
         }
     }
 }

@@ -90,9 +90,10 @@ namespace CDCE62002_GUI.MainGUI.Controls
             if (Text == "")
             {
                 // Backspace skips the range check and can empty the box. The box then refills with
-                // the minimum, e.g. a minimum of 0 gives "0".
-                Text = _minValue.ToString();
+                // the minimum, e.g. a minimum of 0 gives "0", written in hex in a hex box.
+                Text = _isHexa ? ((UInt64)_minValue).ToString("X") : _minValue.ToString();
             }
+            base.OnTextChanged(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -285,6 +285,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
             // A new modal form is created on each click. ShowDialog blocks until it closes.
             form = new VCO_Form();
             form.ShowDialog(this);
+            form.Dispose();
         }
         private void vco_PictureBox_MouseEnter(object sender, EventArgs e)
         {

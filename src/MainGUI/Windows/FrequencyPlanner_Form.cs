@@ -225,6 +225,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 // Runs after the box is already unchecked. If one output remains checked, its ppm
                 // boxes are zeroed and locked.
                 checkDisabled(inputOutput1_checkBox.Checked);
+                // The typed values are kept for when the box is checked again.
+                last1Frequency = new double[] { double.Parse(inputOutput1_TextBox.Text), double.Parse(ppmNeg1_TextBox.Text), double.Parse(ppmPos1_TextBox.Text) };
                 inputOutput1_TextBox.Enabled = false;
                 inputOutput1_TextBox.Text = "1";
                 ppmNeg1_TextBox.Enabled = false;
@@ -254,6 +256,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 }
             } else {
                 checkDisabled(inputOutput2_checkBox.Checked);
+                // The typed values are kept for when the box is checked again.
+                last2Frequency = new double[] { double.Parse(inputOutput2_TextBox.Text), double.Parse(ppmNeg2_TextBox.Text), double.Parse(ppmPos2_TextBox.Text) };
                 inputOutput2_TextBox.Enabled = false;
                 inputOutput2_TextBox.Text = "1";
                 ppmNeg2_TextBox.Enabled = false;
@@ -915,7 +919,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 for (RFixedDivider = 16; RFixedDivider > 0; RFixedDivider--) {
                     if ((RSelected / MDivider == RFixedDivider) && (RSelected % MDivider == 0)) {
                         if (RFixedDivider > 8) {
-                            if ((RFixedDivider * MDivider) != RSelected) {
+                            // Double mode halves the fixed value, so only an even one fits.
+                            if (((RFixedDivider * MDivider) != RSelected) || (RFixedDivider % 2 != 0)) {
                                 continue;
                             }
                             else {
@@ -945,8 +950,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
             valueToLoad = CDCE62002_Globals.Instance.memory.readRegister(0, false);
             valueToLoad &= 0xFFFFC3FF;
             // Fields are written as value - 1: mode into bit 13 and fixed pre into bits 10-12. The
-            // mask clears bits 10-13 first. Mode 2 halves the fixed value so 9..16 fits the same
-            // three bits.
+            // mask clears bits 10-13 first. Mode 2 halves the fixed value so an even 10..16 fits
+            // the same three bits.
             valueToLoad |= (UInt32)(((RDIVMODE - 1) << 13) + ((RDIV_FIXED_PRE - 1) << 10));
             CDCE62002_Globals.Instance.memory.writeRegister(0, valueToLoad, false);
 

@@ -106,6 +106,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
             CDCE62002_Globals.Instance.memory.writeRegister((byte)_registerNumber, Convert.ToUInt32(hexa_TextBox.Text, 16),false);
             bits_form = new Bits_Form((byte)registerNumber, deviceDetected);
             bits_form.ShowDialog(this);
+            bits_form.Dispose();
             // Read back afterwards so edits made in the dialog appear in the field.
             updateRegister(false);
         }

@@ -20,6 +20,9 @@ namespace CDCE62002_GUI.MainSPI.Controls
         /// <summary>Boolean value representing whether the EVM power has been changed</summary>
         private bool evmPowerChanged = false;
 
+        /// <summary>Boolean value set while updateControl shows the read back power state</summary>
+        private bool showingPower = false;
+
         #endregion
 
         #region Public Control Methods
@@ -49,6 +52,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
                 evmPowerChanged = false;
             }
 
+            showingPower = true;
             if (deviceFound)
             {
                 // The power LED and checkbox follow bit 0 of port 0 as read back, not the last
@@ -56,8 +60,8 @@ namespace CDCE62002_GUI.MainSPI.Controls
                 if (CDCE62002_Globals.Instance.memory.readBitPort(0, 0, true))
                 {
                     this.power_Led.Status = true;
-                    // Changing Checked here raises pe_CheckBox_CheckedChanged, which rewrites the
-                    // power ports and sets evmPowerChanged again.
+                    // Changing Checked here raises pe_CheckBox_CheckedChanged, which leaves the
+                    // power ports as they are while showingPower is set.
                     this.pe_CheckBox.Checked = true;
                 }
                 else
@@ -77,6 +81,7 @@ namespace CDCE62002_GUI.MainSPI.Controls
                 this.pll_Led.Status = false;
                 this.pe_CheckBox.Checked = false;
             }
+            showingPower = false;
         }
 
         #endregion
@@ -88,6 +93,12 @@ namespace CDCE62002_GUI.MainSPI.Controls
         /// </summary>
         private void pe_CheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            // Only a change by the user writes the power ports.
+            if (showingPower)
+            {
+                return;
+            }
+
             CDCE62002_Globals.Instance.refreshTimerEnabled = false;
 
             // This is set before the writes so the next updateControl waits before reading the
