@@ -111,7 +111,7 @@ namespace CDCE62002_GUI.Tests
         }
 
         [Fact]
-        public void FrequencyPlannerApplyWritesTheFirstSolution()
+        public void FrequencyPlannerApplyWritesTheChosenSolution()
         {
             MainGUIForm form = Ui.Start();
             Ui.Memory.loadDefault();
@@ -128,7 +128,7 @@ namespace CDCE62002_GUI.Tests
             });
             form.refresh();
             double output0 = Ui.Get<OutputDivider_Control>(form, "outputDivider0_Control").outputFrequency;
-            // From 100 MHz, R = 2304 = 9 * 256 goes to the board as 2 * 8 * 144.
+            // From 100 MHz, R = 2304 = 9 * 256 goes to the board as /12 (double mode 2 * 6) and M = 192.
             Ui.Answer(Ui.Menu(form, "frequencyPlanner").PerformClick, planner =>
             {
                 Ui.Find<TextBox>(planner, "inputFrequency_TextBox").Text = "100";

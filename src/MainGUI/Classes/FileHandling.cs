@@ -418,11 +418,10 @@ namespace CDCE62002_GUI.MainGUI.Classes
                     }
                     firmwarePacket = (int)buffer;
                     // A return value of 1 is treated as a write failure, which ends the download
-                    // without the read-back. The failing address is kept in start2.
+                    // without the read-back.
                     if (CDCE62002_DLL.Hera_WriteI2C(counter, 1, firmwarePacket) == 1)
                     {
                         MessageBox.Show("Error while writing firmware to EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        start2 = counter;
                         return false;
                     }
                     else
