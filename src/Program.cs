@@ -47,7 +47,7 @@ namespace CDCE62002_GUI
             Application.EnableVisualStyles();
             // This must run before the first window is created, or Windows Forms throws
             // InvalidOperationException.
-            Application.SetCompatibleTextRenderingDefault(false);;
+            Application.SetCompatibleTextRenderingDefault(false);
             mainForm = new MainGUIForm();
             Application.Run(mainForm);
         }

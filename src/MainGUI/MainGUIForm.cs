@@ -827,7 +827,7 @@ namespace CDCE62002_GUI.MainGUI
             for (byte i = 0; i < 2; i++)
             {
                 // Only registers 0 and 1 are summed, as four bytes each from high to low.
-                checkSum = checkSum + (uint)((uint)((CDCE62002_Globals.Instance.memory.readRegister((byte)i, false) & 0xFF000000) >> 24) & 0xFF) + (uint)((uint)((CDCE62002_Globals.Instance.memory.readRegister((byte)i, false) & 0xFF0000) >> 16) & 0xFF) + (uint)(((CDCE62002_Globals.Instance.memory.readRegister((byte)i, false) & 0xFF00) >> 8) & 0xFF) + (uint)(CDCE62002_Globals.Instance.memory.readRegister((byte)i, false) & 0xFF);
+                checkSum = checkSum + (((CDCE62002_Globals.Instance.memory.readRegister(i, false) & 0xFF000000) >> 24) & 0xFF) + (((CDCE62002_Globals.Instance.memory.readRegister(i, false) & 0xFF0000) >> 16) & 0xFF) + (((CDCE62002_Globals.Instance.memory.readRegister(i, false) & 0xFF00) >> 8) & 0xFF) + (CDCE62002_Globals.Instance.memory.readRegister(i, false) & 0xFF);
             }
             // Shows the two's complement of the sum's low byte, so the byte total plus this value
             // is a multiple of 256. For example, a sum of 0x1A3 gives 0x5D, because 0xA3 + 0x5D =

@@ -411,9 +411,9 @@ namespace CDCE62002_GUI.MainSPI
         {
             CDCE62002_Globals.Instance.refreshTimerEnabled = false;
 
-            CDCE62002_Globals.Instance.memory.writeRegister((byte)0, this.register0_Control.registerValue(), true);
-            CDCE62002_Globals.Instance.memory.writeRegister((byte)1, this.register1_Control.registerValue(), true);
-            CDCE62002_Globals.Instance.memory.writeRegister((byte)2, this.register2_Control.registerValue(), true);
+            CDCE62002_Globals.Instance.memory.writeRegister(0, this.register0_Control.registerValue(), true);
+            CDCE62002_Globals.Instance.memory.writeRegister(1, this.register1_Control.registerValue(), true);
+            CDCE62002_Globals.Instance.memory.writeRegister(2, this.register2_Control.registerValue(), true);
 
             CDCE62002_Globals.Instance.refreshTimerEnabled = true;
         }

@@ -95,7 +95,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
                     }
                     // The regex accepts only a non-empty run of hex digits. loadIni relies on this
                     // when it parses the value with Convert.ToUInt32(..., 16).
-                    if (!(Regex.IsMatch(splitted[1].ToString(), @"\A\b[0-9a-fA-F]+\b\Z")) || !uint.TryParse(splitted[0], out index))
+                    if (!(Regex.IsMatch(splitted[1], @"\A\b[0-9a-fA-F]+\b\Z")) || !uint.TryParse(splitted[0], out index))
                     {
                         return false;
                     }
@@ -127,7 +127,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
                     {
                         return false;
                     }
-                    if (!(Regex.IsMatch(splitted[1].ToString(), @"\A\b[0-9a-fA-F]+\b\Z")) || !uint.TryParse(splitted[0], out index))
+                    if (!(Regex.IsMatch(splitted[1], @"\A\b[0-9a-fA-F]+\b\Z")) || !uint.TryParse(splitted[0], out index))
                     {
                         return false;
                     }

@@ -62,7 +62,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             this.error = error;
 
-            uint register = CDCE62002_Globals.Instance.memory.readRegister((uint)1);
+            uint register = CDCE62002_Globals.Instance.memory.readRegister(1);
             double divider = 0;
 
             for (int i = 0; i < CDCE62002_Globals.fbDividerRegisterValues.Length; i++)

@@ -40,7 +40,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         /// </summary>
         public void updateControl(double inputFrequency)
         {
-            uint divider = ((CDCE62002_Globals.Instance.memory.readRegister((uint)1) & 0x1FE0) >> 5) + 1;
+            uint divider = ((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x1FE0) >> 5) + 1;
 
             dividerLabel.Text = "/" + divider.ToString();
             outputFrequency = inputFrequency / divider;

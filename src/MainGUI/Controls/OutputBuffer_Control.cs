@@ -158,11 +158,11 @@ namespace CDCE62002_GUI.MainGUI.Controls
             {
                 // Example: register 0 = 0x90000000 gives code 1 (LVDS) for buffer 0 and code 2
                 // (LVCMOS) for buffer 1.
-                bufferType = (uint)((CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0x30000000) >> 28);
+                bufferType = (CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0x30000000) >> 28;
             }
             else if (_buffuerNumber == 1)
             {
-                bufferType = (uint)((CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0xC0000000) >> 30);
+                bufferType = (CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0xC0000000) >> 30;
             }
             switch (bufferType)
             {

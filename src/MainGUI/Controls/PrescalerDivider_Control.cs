@@ -58,7 +58,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             this.error = error;
 
-            switch ((CDCE62002_Globals.Instance.memory.readRegister((uint)1) & 24576) >> 13)
+            switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 24576) >> 13)
             {
                 case 0:
                     prescalerDivider_ComboBox.SelectedIndex = 3;
@@ -83,7 +83,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             // 0xffff9fff clears only bits 13-14 and keeps the rest of register 1. For example,
             // index 2 (/4) writes field 2 (0x4000).
-            uint bitMask = CDCE62002_Globals.Instance.memory.readRegister((uint)1) & 0xffff9fff;
+            uint bitMask = CDCE62002_Globals.Instance.memory.readRegister(1) & 0xffff9fff;
 
             switch (prescalerDivider_ComboBox.SelectedIndex)
             {
@@ -93,7 +93,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
                 case 3: bitMask |= 0x000; break;
             }
 
-            CDCE62002_Globals.Instance.memory.writeRegister((uint)1, bitMask);
+            CDCE62002_Globals.Instance.memory.writeRegister(1, bitMask);
         }
 
         private void prescalerDivider_ComboBox_DropDown(object sender, EventArgs e)

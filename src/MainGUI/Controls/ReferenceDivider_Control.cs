@@ -41,7 +41,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         /// </summary>
         public void updateControl(double inputFrequency)
         {
-            uint register = CDCE62002_Globals.Instance.memory.readRegister((uint)0);
+            uint register = CDCE62002_Globals.Instance.memory.readRegister(0);
             uint divider = (((register & 0x2000) >> 13) + 1) * (((register & 0x1C00) >> 10) + 1);
 
             dividerLabel.Text = "/" + divider.ToString();

@@ -143,10 +143,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
                   & ~(0x003 << 6)
                   | ((this._stateNumber + 1) << 6);
 
-            uint tempVariable = (uint)valueToWrite;
-
-            tempVariable = (uint)valueToWrite;
-            CDCE62002_Globals.Instance.memory.writeRegister(0x00, tempVariable);
+            CDCE62002_Globals.Instance.memory.writeRegister(0x00, (uint)valueToWrite);
 
             CDCE62002_Globals.Instance.refreshTimerEnabled = true;
         }

@@ -391,8 +391,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
             double[] upperValues = new double[outpufFreq.Length];
             for (int i = 0; i < outpufFreq.Length; i++) {
                 // Tolerance bounds: 100 MHz with 50 ppm gives 99.995 to 100.005.
-                lowerValues[i] = (double)(outpufFreq[i] - ((outpufFreq[i] * MinPPM[i]) / 1000000));
-                upperValues[i] = (double)(outpufFreq[i] + ((outpufFreq[i] * MaxPPM[i]) / 1000000));
+                lowerValues[i] = outpufFreq[i] - ((outpufFreq[i] * MinPPM[i]) / 1000000);
+                upperValues[i] = outpufFreq[i] + ((outpufFreq[i] * MaxPPM[i]) / 1000000);
             }
 
             // Arrays sized Length - 1 require at least one frequency; every entry after the first
@@ -428,8 +428,8 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                     // Equals limiter * lowerValues[i+1]; the scaling factors cancel. Together with
                     // the next line it forms the window a candidate must fall in to be a whole
                     // multiple of output i+1 within its tolerance.
-                    increasing2Min[i] = (double)(limiter[i] * 10000 * (lowerValues[i + 1] * 10000) / 100000000);
-                    increasing2Max[i] = (double)(limiter[i] * 10000 * (upperValues[i + 1] * 10000) / 100000000);
+                    increasing2Min[i] = limiter[i] * 10000 * (lowerValues[i + 1] * 10000) / 100000000;
+                    increasing2Max[i] = limiter[i] * 10000 * (upperValues[i + 1] * 10000) / 100000000;
 
                     //If LCM limit has reached minimum. Preset for the next iteration.
                     if (limiter[i] > 1) {
@@ -573,9 +573,9 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                     return;
                 }
 
-                LCM_Values = new double[lcmSolution.ToArray().Length];
+                LCM_Values = new double[lcmSolution.Count];
                 for (int i = 0; i < LCM_Values.Length; i++) {
-                    LCM_Values[i] = (double)lcmSolution.ToArray()[i];
+                    LCM_Values[i] = lcmSolution[i];
                 }
 
                 //Step2: Calculate the PFD Prescaler
@@ -587,7 +587,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 for (int i = 0; i < lcmSolution.Count; i++) {
                     // LCM_PFD starts at the largest multiple of the LCM that is not above 1178.
                     // Example: LCM 100 gives floor(11.78) * 100 = 1100. LCM 850 gives 850.
-                    LCM_PFD[i] = (double)(Math.Floor(1178 / LCM_Values[i]) * LCM_Values[i]);
+                    LCM_PFD[i] = Math.Floor(1178 / LCM_Values[i]) * LCM_Values[i];
                 }
                 
                 for (int i = 0; i < lcmSolution.Count; i++) {
@@ -788,9 +788,9 @@ namespace CDCE62002_GUI.MainGUI.Windows {
 
 
                                     if (stophere) {
-                                        possibleN.Add((long)freqMulti[j]);
+                                        possibleN.Add(freqMulti[j]);
                                         possibleR.Add(LCD_Multi);
-                                        possiblePFD.Add((double)(inputFrequency / LCD_Multi));
+                                        possiblePFD.Add(inputFrequency / LCD_Multi);
                                         possibleVCO_2.Add(possibleVCO[p]);
                                         possiblePrescaler_2.Add(possiblePrescaler[p]);
                                         possibleLCM_2.Add(possibleLCM[p]);
@@ -822,10 +822,10 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                             PrescalerSolutions = new double[possiblePrescaler_2.Count];
                             OutputDividerSolutions = new int[possibleODIV1.Count, 2];
 
-                            PFDSolutions = new double[possiblePFD.ToArray().Length];
+                            PFDSolutions = new double[possiblePFD.Count];
 
                             for (int i = 0; i < PFDSolutions.Length; i++) {
-                                PFDSolutions[i] = (double)possiblePFD.ToArray()[i];
+                                PFDSolutions[i] = possiblePFD[i];
                             }
                             
                             // bubbleSortIndex reorders PFDSolutions in place, highest first, and
@@ -852,7 +852,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                             for (int i = 0; i < 2; i++) {
                                 if (OutputFs[i, 4] == 1) {
                                     for (int k = 0; k < PFDSolutions.Length; k++) {
-                                        swaped = (int)OutputDividerSolutions[k, i];
+                                        swaped = OutputDividerSolutions[k, i];
                                         OutputDividerSolutions[k, i] = OutputDividerSolutions[k, 0];
                                         OutputDividerSolutions[k, 0] = swaped;
                                     }
@@ -983,7 +983,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                         valueToLoad &= 0xFC007FFF;
                         valueToLoad |= ((UInt32)(CDCE62002_Globals.fbDividerRegisterValues[j] << 15));
                         if (k == 6) {
-                            valueToLoad |= ((UInt32)0x03800000);
+                            valueToLoad |= 0x03800000;
                         } else {
                             valueToLoad |= ((UInt32)(k << 23));
                         }
