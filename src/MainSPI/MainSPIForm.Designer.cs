@@ -420,7 +420,7 @@ namespace CDCE62002_GUI.MainSPI
 
         private void ewrite_Button_Click(object sender, EventArgs e)
         {
-            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(31) != 0)
+            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(0x1F) != 0)
             {
                 MessageBox.Show("Error while writing EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -428,7 +428,7 @@ namespace CDCE62002_GUI.MainSPI
 
         private void eWriteLock_Button_Click(object sender, EventArgs e)
         {
-            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(40991) != 0)
+            if (CDCE62002_DLL.Hera_Write_SPI_DWORD(0xA01F) != 0)
             {
                 MessageBox.Show("Error while writing EEPROM", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -58,7 +58,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             this.error = error;
 
-            switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 24576) >> 13)
+            switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x6000) >> 13)
             {
                 case 0:
                     prescalerDivider_ComboBox.SelectedIndex = 3;

@@ -103,14 +103,14 @@ namespace CDCE62002_GUI.MainGUI.Controls
             double returnValue = 0;
 
             //If using fractional feedback
-            if (((CDCE62002_Globals.Instance.memory.readRegister(1) & 58720256) >> 23) == 7)
+            if (((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x3800000) >> 23) == 7)
             {
                 //Find the corresponding feedback divider value
                 for (int i = 0; i < CDCE62002_Globals.fbDividerRegisterValues.Length; i++)
                 {
                     // Register 1 bits 15-22 (mask 0x7F8000) select the entry. fbDividerValues must
                     // stay index-aligned with fbDividerRegisterValues.
-                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 8355840) >> 15)
+                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 0x7F8000) >> 15)
                     {
                         returnValue = inputFrequency * double.Parse(CDCE62002_Globals.fbDividerValues[i]);
                         break;
@@ -122,12 +122,12 @@ namespace CDCE62002_GUI.MainGUI.Controls
                 //Find the corresponding feedback divider value
                 for (int i = 0; i < CDCE62002_Globals.fbDividerRegisterValues.Length; i++)
                 {
-                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 8355840) >> 15)
+                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 0x7F8000) >> 15)
                     {
                         // The factor for each field is 0→2, 1→5, 2→8, 3→10, 4→16, 5→20. For
                         // example, input 10 MHz, divider 12 and field 1 give 10 × 12 × 5 = 600
                         // MHz.
-                        switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 58720256) >> 23)
+                        switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x3800000) >> 23)
                         {
                             case 0:
                                 returnValue = inputFrequency * (double.Parse(CDCE62002_Globals.fbDividerValues[i]) * 2);
@@ -166,12 +166,12 @@ namespace CDCE62002_GUI.MainGUI.Controls
             double returnValue = 0;
 
             //If using fractional feedback
-            if (((CDCE62002_Globals.Instance.memory.readRegister(1) & 58720256) >> 23) == 7)
+            if (((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x3800000) >> 23) == 7)
             {
                 //Find the corresponding feedback divider value
                 for (int i = 0; i < CDCE62002_Globals.fbDividerRegisterValues.Length; i++)
                 {
-                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 8355840) >> 15)
+                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 0x7F8000) >> 15)
                     {
                         returnValue = inputFrequency / double.Parse(CDCE62002_Globals.fbDividerValues[i]);
                         break;
@@ -183,9 +183,9 @@ namespace CDCE62002_GUI.MainGUI.Controls
                 //Find the corresponding feedback divider value
                 for (int i = 0; i < CDCE62002_Globals.fbDividerRegisterValues.Length; i++)
                 {
-                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 8355840) >> 15)
+                    if (CDCE62002_Globals.fbDividerRegisterValues[i] == (CDCE62002_Globals.Instance.memory.readRegister(1) & 0x7F8000) >> 15)
                     {
-                        switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 58720256) >> 23)
+                        switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x3800000) >> 23)
                         {
                             case 0:
                                 returnValue = inputFrequency / (double.Parse(CDCE62002_Globals.fbDividerValues[i]) * 2);
@@ -221,7 +221,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
             // same mapping as PrescalerDivider_Control. For example, 500 MHz with field 2 gives
             // 2000 MHz, which is in range. If the lookups fail, the input is 0 and the range
             // warning shows.
-            switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 24576) >> 13)
+            switch ((CDCE62002_Globals.Instance.memory.readRegister(1) & 0x6000) >> 13)
             {
                 case 3:
                     this.outputFrequency = prescalerDivFrequency * 2;
