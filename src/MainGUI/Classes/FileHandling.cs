@@ -243,7 +243,7 @@ namespace CDCE62002_GUI.MainGUI.Classes
             CDCE62002_Globals.Instance.c1_extern = MetricDouble.GetNumericValue(splitted[1]);
         }
 
-        #endregion readIni
+        #endregion loadIni
 
         #region saveIni
         /// <summary>

@@ -214,7 +214,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
             CDCE62002_Globals.Instance.refreshTimerEnabled = false;
 
             /// Get Loop Filter Values from Memory
-            getLoolFilterValues();
+            getLoopFilterValues();
 
             /// Create a new LoopFilter_MainForm
             lft_main = new LoopFilter_MainForm();
@@ -248,7 +248,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         /// R divider = (bit 13 of reg 0 + 1) * (bits 12..10 of reg 0 + 1) * (bits 12..5 of reg 1 +
         /// 1), e.g. 1, 2, 4 gives 2 * 3 * 5 = 30.
         /// </summary>
-        private void getLoolFilterValues()
+        private void getLoopFilterValues()
         {
             // A 4-bit field, so lft_Index is always 0 to 15.
             lft_Index = (int)((CDCE62002_Globals.Instance.memory.readRegister(1, false) & ((0x0F << 26))) >> 26);

@@ -17,11 +17,11 @@ namespace CDCE62002_GUI.MainGUI.Controls
         {
             get
             {
-                return _buffuerNumber;
+                return _bufferNumber;
             }
             set
             {
-                _buffuerNumber = value;
+                _bufferNumber = value;
             }
         }
 
@@ -128,7 +128,7 @@ namespace CDCE62002_GUI.MainGUI.Controls
         }
 
         private double _outputFrequency;
-        private byte _buffuerNumber;
+        private byte _bufferNumber;
         private byte _stateNumber;
         private Image unpressed;
         private Image pressed;
@@ -154,13 +154,13 @@ namespace CDCE62002_GUI.MainGUI.Controls
             // reads it.
             this.error = error;
             UInt32 bufferType = 0;
-            if (_buffuerNumber == 0)
+            if (_bufferNumber == 0)
             {
                 // Example: register 0 = 0x90000000 gives code 1 (LVDS) for buffer 0 and code 2
                 // (LVCMOS) for buffer 1.
                 bufferType = (CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0x30000000) >> 28;
             }
-            else if (_buffuerNumber == 1)
+            else if (_bufferNumber == 1)
             {
                 bufferType = (CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0xC0000000) >> 30;
             }
@@ -229,13 +229,13 @@ namespace CDCE62002_GUI.MainGUI.Controls
             {
                 stateNumber = 0x0;
             }
-            if (_buffuerNumber == 0)
+            if (_bufferNumber == 0)
             {
                 // This clears this buffer's two bits; 0x1C and 0x1E are bit positions 28 and 30.
                 register = (CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0xCFFFFFFF);
                 positionNumber = 0x1C;
             }
-            else if (_buffuerNumber == 1)
+            else if (_bufferNumber == 1)
             {
                 register = CDCE62002_Globals.Instance.memory.readRegister(0, false) & 0x3FFFFFFF;
                 positionNumber = 0x1E;

@@ -381,27 +381,27 @@ namespace CDCE62002_GUI.MainGUI.Windows {
         /// <summary>
         /// Calculate all the LCMs for the outputs.
         /// </summary>
-        /// <param name="outpufFreq">Output frequencies array</param>
+        /// <param name="outputFreq">Output frequencies array</param>
         /// <param name="MinPPM">Lower ppm limits array</param>
         /// <param name="MaxPPM">Higher ppm limits array</param>
         /// <param name="maxValue">Max value to achieve</param>
-        private List<double> LCM_PPM(double[] outpufFreq, double[] MinPPM, double[] MaxPPM, double maxValue) {
+        private List<double> LCM_PPM(double[] outputFreq, double[] MinPPM, double[] MaxPPM, double maxValue) {
             //Calculate the values for the limits.
-            double[] lowerValues = new double[outpufFreq.Length];
-            double[] upperValues = new double[outpufFreq.Length];
-            for (int i = 0; i < outpufFreq.Length; i++) {
+            double[] lowerValues = new double[outputFreq.Length];
+            double[] upperValues = new double[outputFreq.Length];
+            for (int i = 0; i < outputFreq.Length; i++) {
                 // Tolerance bounds: 100 MHz with 50 ppm gives 99.995 to 100.005.
-                lowerValues[i] = outpufFreq[i] - ((outpufFreq[i] * MinPPM[i]) / 1000000);
-                upperValues[i] = outpufFreq[i] + ((outpufFreq[i] * MaxPPM[i]) / 1000000);
+                lowerValues[i] = outputFreq[i] - ((outputFreq[i] * MinPPM[i]) / 1000000);
+                upperValues[i] = outputFreq[i] + ((outputFreq[i] * MaxPPM[i]) / 1000000);
             }
 
             // Arrays sized Length - 1 require at least one frequency; every entry after the first
             // is checked against the first.
-            double[] minDividers = new double[outpufFreq.Length - 1];
-            double[] maxDividers = new double[outpufFreq.Length - 1];
-            double[] limiter = new double[outpufFreq.Length - 1];
+            double[] minDividers = new double[outputFreq.Length - 1];
+            double[] maxDividers = new double[outputFreq.Length - 1];
+            double[] limiter = new double[outputFreq.Length - 1];
             //Calculate dividers ratios and limiters.
-            for (int i = 0; i < outpufFreq.Length - 1; i++) {
+            for (int i = 0; i < outputFreq.Length - 1; i++) {
                 minDividers[i] = lowerValues[i + 1] / lowerValues[0];
                 maxDividers[i] = upperValues[i + 1] / upperValues[0];
                 if (maxDividers[i] < 1) {
@@ -411,9 +411,9 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 }
             }
 
-            double[] increasing2Min = new double[outpufFreq.Length - 1];
-            double[] increasing2Max = new double[outpufFreq.Length - 1];
-            double LCM = outpufFreq[0];
+            double[] increasing2Min = new double[outputFreq.Length - 1];
+            double[] increasing2Max = new double[outputFreq.Length - 1];
+            double LCM = outputFreq[0];
             double LCMResto = 0;
             int counter = 1;
 
@@ -423,7 +423,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
 
             while (LCM <= maxValue) {
                 
-                for (int i = 0; i < outpufFreq.Length - 1; i++) {
+                for (int i = 0; i < outputFreq.Length - 1; i++) {
 
                     // Equals limiter * lowerValues[i+1]; the scaling factors cancel. Together with
                     // the next line it forms the window a candidate must fall in to be a whole
@@ -470,9 +470,9 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                 }
 
                 addValue = true;
-                // Algebraically LCM + outpufFreq[0], so candidates are the multiples of the first
+                // Algebraically LCM + outputFreq[0], so candidates are the multiples of the first
                 // frequency up to maxValue.
-                LCM = (((LCM * 1000000) + (outpufFreq[0] * 1000000)) / 1000000);
+                LCM = (((LCM * 1000000) + (outputFreq[0] * 1000000)) / 1000000);
 
                 counter++;
             }
@@ -763,7 +763,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                                 // gives R = 2 and PFD 12.5. Each accepted pair becomes its own
                                 // entry in the list.
                                 LCD_Multi = Math.Round(inputFrequency * (freqMulti[j] * multi[LCD_Counter]) / (possibleVCO[p] / possiblePrescaler[p]));
-                                double rrr = (inputFrequency * freqMulti[j]) / LCD_Multi;
+                                double achievedFrequency = (inputFrequency * freqMulti[j]) / LCD_Multi;
                                 bool stophere = false;
                                 // R must factor as cc*dd*ee with cc in 1..2, dd in 1..8 and ee in
                                 // 1..256. So R can be at most 4096.
@@ -784,7 +784,7 @@ namespace CDCE62002_GUI.MainGUI.Windows {
                                 // VCO/prescaler and the PFD (fin/R) lies from 0.04 to 40. If R
                                 // rounds to 0 or the input is 0, the ratio becomes infinite or
                                 // NaN, and the comparisons reject it.
-                                if ((Math.Abs((rrr - (possibleVCO[p] / possiblePrescaler[p])) / (possibleVCO[p] / possiblePrescaler[p])) <= 0.000000001) && ((inputFrequency / LCD_Multi) >= 0.04)  && ((inputFrequency / LCD_Multi) <= 40)) {
+                                if ((Math.Abs((achievedFrequency - (possibleVCO[p] / possiblePrescaler[p])) / (possibleVCO[p] / possiblePrescaler[p])) <= 0.000000001) && ((inputFrequency / LCD_Multi) >= 0.04)  && ((inputFrequency / LCD_Multi) <= 40)) {
 
 
                                     if (stophere) {

@@ -43,7 +43,7 @@ namespace CDCE62002_GUI.MainGUI.Windows
             this.unlock_Button.TabIndex = 23;
             this.unlock_Button.Text = "Unlock EEPROM";
             this.unlock_Button.UseVisualStyleBackColor = true;
-            this.unlock_Button.Click += new System.EventHandler(this.disable_Button_Click);
+            this.unlock_Button.Click += new System.EventHandler(this.unlock_Button_Click);
             // 
             // label1
             // 

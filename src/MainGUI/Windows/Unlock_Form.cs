@@ -11,7 +11,7 @@ namespace CDCE62002_GUI.MainGUI.Windows
             InitializeComponent();
         }
 
-        private void disable_Button_Click(object sender, EventArgs e)
+        private void unlock_Button_Click(object sender, EventArgs e)
         {
             if (password_TextBox.Text == CDCE62002_Globals.Instance.password)
             {
